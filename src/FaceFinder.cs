@@ -14,6 +14,11 @@ namespace WelsaTro
 
 		private unsafe FaceFinderCPP* m_finder;
 
+		public unsafe FaceFinder()
+		{
+			m_finder = (FaceFinderCPP*)NativeMemory.AllocZeroed((nuint)sizeof(FaceFinderCPP));
+		}
+
 		public virtual unsafe int Thresh
 		{
 			get
