@@ -59,10 +59,19 @@ namespace WelsaTro
 
 		private void md()
 		{
+			unsafe
+			{
+				NativeMemory.Free(m_finder);
+				m_finder = null;
+			}
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
 		{
+			if (A_0)
+			{
+				md();
+			}
 		}
 
 		public void Dispose()

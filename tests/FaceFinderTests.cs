@@ -17,5 +17,14 @@ namespace WelsaTro
 				Assert.Equal(40, finder.MinFaceSize);
 			}
 		}
+
+		[Fact]
+		public void DisposeFreesTheNativeFinder()
+		{
+			FaceFinder finder = new FaceFinder();
+			finder.Dispose();
+			finder.Dispose();
+			Assert.Throws<NullReferenceException>(() => finder.Thresh);
+		}
 	}
 }
