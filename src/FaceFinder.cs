@@ -20,14 +20,11 @@ namespace WelsaTro
 		{
 			get
 			{
-				unsafe
-				{
-					int result = Module1.jz(m_finder);
-					// Keeps this instance reachable until the native call returns, so it cannot be
-					// collected while m_finder is still in use.
-					GC.KeepAlive(this);
-					return result;
-				}
+				int result = Module1.jz(m_finder);
+				// Keeps this instance reachable until the native call returns, so it cannot be
+				// collected while m_finder is still in use.
+				GC.KeepAlive(this);
+				return result;
 			}
 			set
 			{
@@ -40,12 +37,9 @@ namespace WelsaTro
 		{
 			get
 			{
-				unsafe
-				{
-					int result = Module1.kb(m_finder);
-					GC.KeepAlive(this);
-					return result;
-				}
+				int result = Module1.kb(m_finder);
+				GC.KeepAlive(this);
+				return result;
 			}
 			set
 			{
